@@ -1,0 +1,75 @@
+/*
+ * Collects static helpers for window animation, message display and grid formatting. The static
+ * constructor runs old_acctor_mc once, before the first use of any member. MessageBox forwards
+ * text to a shared FrmD_CommonDialog instance, and the short SetDgvCell overload forwards to the
+ * four-argument version.
+ */
+using System;
+using System.Windows.Forms;
+using System.Drawing;
+using System.Runtime.InteropServices;
+
+namespace Common
+{
+    public static partial class CommonFunction
+    {
+        static CommonFunction()
+        {
+            old_acctor_mc();
+        }
+
+        #region AnimateWindow
+        /// <summary>
+        /// Sequential layout keeps Hue, Lightness and Saturation in declaration order as three
+        /// consecutive doubles.
+        /// </summary>
+        [StructLayout(LayoutKind.Sequential)]
+        public struct HLSColor
+        {
+            public double Hue;
+            public double Lightness;
+            public double Saturation;
+        }
+        [DllImport("User32.dll")]
+        public static extern bool AnimateWindow(IntPtr hwand, int dwTime, int dwFlags);
+        #endregion
+
+
+        #region MessageBox
+        static FrmD_CommonDialog FrmD_Msg;
+        /// <summary>
+        /// Inside CommonFunction, an unqualified MessageBox call resolves to this method, not to
+        /// System.Windows.Forms.MessageBox.
+        /// </summary>
+        public static void MessageBox(string str提示)
+        {
+            FrmD_Msg.ShowMsg(str提示);
+        }
+        #endregion
+
+        #region SetDgvCell,AddCell_OPTreeView
+        /// <summary>
+        /// 格式化数据表
+        /// </summary>
+        /// <param name="dgv">要格式化的表</param>
+        /// <param name="FrozenColumn">策结列数</param>
+        /// <param name="is改变大小">是否冻结后自动改变大小</param>
+        public static void SetDgvCell(DataGridView dgv, int FrozenColumn, bool is改变大小)
+        {
+            // Passes false as the fourth argument, so callers get that overload's default
+            // behaviour for its last option.
+            SetDgvCell(dgv, FrozenColumn, is改变大小, false);
+        }
+
+        #endregion
+
+        #region old_acctor
+        static int _int_最大取值;
+        static string _str_CellName;
+        static int _ColumnDrawing_Width;
+
+        static Font _font;
+
+        #endregion
+    }
+}

@@ -1,0 +1,91 @@
+/*
+ * Describes one Grid++Report print job: a template path, caption and content replacement
+ * dictionaries, show-only lists for text and images, and a detail-grid data source. The main
+ * constructor stores all of these, then loads the template. If the file is missing or loading
+ * fails, it shows a message and returns before receive_redPoint runs.
+ */
+using System;
+using System.Collections.Generic;
+using System.IO;
+using grproLib;
+using System.Windows.Forms;
+
+namespace Common
+{
+    public partial class o_Report
+    {
+        private Dictionary<string, string> parameterDataDictionary;
+        private Dictionary<string, string> sub_ReportDataDictionary;
+        private string[] text_只显示;
+        private string[] image_只显示;
+        private GridppReport _GridppReport;
+
+        public o_DetailGrid DetailGrid
+        {
+            get { return DateSource; }
+        }
+        private string sub_ReportPath = "";
+        /// <summary>
+        /// Defaults to an empty o_DetailGrid, so an object made with the parameterless constructor
+        /// has a non-null DetailGrid. The main constructor overwrites it with whatever the caller
+        /// passes.
+        /// </summary>
+        private o_DetailGrid DateSource = new o_DetailGrid();
+        private string sSubReportControlName = "";
+
+        public string SubReportControlName
+        {
+            get { return sSubReportControlName; }
+        }
+        public GridppReport GridppReport
+        {
+            get { return _GridppReport; }
+        }
+        #region construction 构造方法
+        public o_Report()
+        { }
+        /// <summary>
+        /// 构造打印
+        /// </summary>
+        /// <param name="str_ReportPath">报表路径</param>
+        /// <param name="Dict_标题替换">标题替换</param>
+        /// <param name="Dict_内容替换">表头替换</param>
+        /// <param name="DataGrid">表头显示数据</param>
+        public o_Report(string str_ReportPath, Dictionary<string, string> Dict_标题替换, Dictionary<string, string> Dict_内容替换, o_DetailGrid DataGrid, string[] str_只显示text, string[] str_只显示image, string str_sub_报表路径)
+        {
+            // The template path goes into sub_ReportPath, and str_sub_报表路径 goes into
+            // SubReportControlName, not into a path field.
+            sub_ReportPath = str_ReportPath;
+            parameterDataDictionary = Dict_标题替换;
+            sub_ReportDataDictionary = Dict_内容替换;
+            text_只显示 = str_只显示text;
+            image_只显示 = str_只显示image;
+            DateSource = DataGrid;
+            this.sSubReportControlName = str_sub_报表路径;
+
+
+            // Checked before a GridppReport is created, so with a missing file the GridppReport
+            // property stays null.
+            if (!File.Exists(sub_ReportPath))
+            {
+                MessageBox.Show("请设置报表模板路径:");
+                return;
+            }
+            try
+            {
+                _GridppReport = new GridppReport();
+                _GridppReport.LoadFromFile(sub_ReportPath);
+            }
+            catch (Exception ex)
+            {
+                // At this point _GridppReport holds a new report into which nothing was loaded,
+                // and receive_redPoint is skipped.
+                MessageBox.Show("装入报表模板失败:" + sub_ReportPath);
+                return;
+            }
+            // Runs only after the template has loaded without an exception.
+            receive_redPoint();
+        }
+        #endregion
+    }
+}
