@@ -61,6 +61,33 @@ namespace Common
             SetDgvCell(dgv, FrozenColumn, is改变大小, false);
         }
 
+        /// <summary>
+        /// 格式化数据表
+        /// </summary>
+        /// <param name="dgv">要格式化的表</param>
+        /// <param name="FrozenColumn">策结列数</param>
+        /// <param name="is改变大小">是否冻结后自动改变大小（列宽不超过 _int_最大取值）</param>
+        /// <param name="is显示行号">是否在行头显示行号</param>
+        public static void SetDgvCell(DataGridView dgv, int FrozenColumn, bool is改变大小, bool is显示行号)
+        {
+            dgv.Font = _font;
+            for (int i = 0; i < FrozenColumn && i < dgv.Columns.Count; i++)
+                dgv.Columns[i].Frozen = true;
+            if (is改变大小)
+            {
+                dgv.AutoResizeColumns(DataGridViewAutoSizeColumnsMode.AllCells);
+                foreach (DataGridViewColumn col in dgv.Columns)
+                    col.Width = Math.Min(col.Width, _int_最大取值);
+            }
+            if (is显示行号)
+            {
+                dgv.TopLeftHeaderCell.Value = _str_CellName;
+                dgv.RowHeadersWidth = _ColumnDrawing_Width;
+                foreach (DataGridViewRow row in dgv.Rows)
+                    row.HeaderCell.Value = (row.Index + 1).ToString();
+            }
+        }
+
         #endregion
 
         #region old_acctor
@@ -69,6 +96,15 @@ namespace Common
         static int _ColumnDrawing_Width;
 
         static Font _font;
+
+        static void old_acctor_mc()
+        {
+            FrmD_Msg = new FrmD_CommonDialog();
+            _int_最大取值 = 300;
+            _str_CellName = "序号";
+            _ColumnDrawing_Width = 50;
+            _font = new Font("宋体", 9F);
+        }
 
         #endregion
     }

@@ -4,8 +4,11 @@
  * values start empty, and the event handler type takes no arguments, so handlers must read
  * Color_颜色 and Color_编码 from the control itself.
  */
+using System;
 using System.ComponentModel;
+using System.Data;
 using System.Windows.Forms;
+using Frame;
 
 namespace Common
 {
@@ -64,5 +67,29 @@ namespace Common
         }
 
         #endregion
+
+        /// <summary>
+        /// 每行放两种颜色：编码、颜色、编码、颜色
+        /// </summary>
+        private void Ct_ColorSelect_Load(object sender, EventArgs e)
+        {
+            DataTable dt = SqlHelper.GetDataTable("select 编码, 颜色 from 颜色 order by 编码");
+            for (int i = 0; i < dt.Rows.Count; i += 2)
+            {
+                DataRow r2 = i + 1 < dt.Rows.Count ? dt.Rows[i + 1] : null;
+                dgv_颜色.Rows.Add(dt.Rows[i]["编码"], dt.Rows[i]["颜色"], r2 == null ? null : r2["编码"], r2 == null ? null : r2["颜色"]);
+            }
+        }
+
+        private void dgv_颜色_CellClick(object sender, DataGridViewCellEventArgs e)
+        {
+            if (e.RowIndex < 0 || e.ColumnIndex < 0) return;
+            int col编码 = e.ColumnIndex < 2 ? 0 : 2;
+            DataGridViewRow row = dgv_颜色.Rows[e.RowIndex];
+            if (row.Cells[col编码].Value == null) return;
+            _Property_编码 = row.Cells[col编码].Value.ToString();
+            _Property_颜色 = row.Cells[col编码 + 1].Value.ToString();
+            if (SelectColor != null) SelectColor();
+        }
     }
 }

@@ -113,5 +113,66 @@ namespace Common
         {
             Print();
         }
+
+        List<o_Report> _os_Report;
+        PrintType _printType;
+        string _WindowTitle;
+        int _WindowWidth, _WindowHeight;
+        bool _IsShowButton, _Is_DirectPrint, _Is_RepeatPrint, _Is_ShowPrintDialog;
+
+        /// <summary>
+        /// 全部的子控件都设置双缓存
+        /// </summary>
+        void SetAll_双缓存()
+        {
+            SetStyle(ControlStyles.OptimizedDoubleBuffer | ControlStyles.AllPaintingInWmPaint, true);
+            foreach (Control c in Controls)
+                typeof(Control).GetProperty("DoubleBuffered", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).SetValue(c, true, null);
+        }
+
+        /// <summary>
+        /// 打印全部报表
+        /// </summary>
+        public void Print()
+        {
+            foreach (o_Report o in _os_Report)
+                o.GridppReport.Print(_Is_ShowPrintDialog);
+        }
+
+        /// <summary>
+        /// 直接打印的打印后关闭（允许重复打印的留下）；只输出对象的不显示
+        /// </summary>
+        private void FrmBasePrint_Load(object sender, EventArgs e)
+        {
+            Text = _WindowTitle;
+            Size = new System.Drawing.Size(_WindowWidth, _WindowHeight);
+            pl_按钮.Visible = _IsShowButton;
+            foreach (o_Report o in _os_Report)
+                txt_报表.AppendText(o.GridppReport.ToString().Replace("\n", Environment.NewLine));
+            if (_Is_DirectPrint || _printType == PrintType.Type_直接打印)
+            {
+                Print();
+                if (!_Is_RepeatPrint) Close();
+            }
+            else if (_printType == PrintType.Type_只输出对象GridppReport)
+                Close();
+        }
+
+        private void btn打印_Click(object sender, EventArgs e)
+        {
+            Print();
+        }
+
+        private void btn预览_Click(object sender, EventArgs e)
+        {
+            foreach (o_Report o in _os_Report)
+                o.GridppReport.PrintPreview(true);
+        }
+
+        private void btn缩放_Click(object sender, EventArgs e)
+        {
+            float size = txt_报表.Font.Size * (sender == btn放大 ? 1.25f : 0.8f);
+            txt_报表.Font = new System.Drawing.Font(txt_报表.Font.FontFamily, size);
+        }
     }
 }

@@ -20,6 +20,22 @@ namespace Common
         private void OnFormClosing(object sender, EventArgs e)
         {
         }
+
+        /// <summary>
+        /// 显示提示，timer1 到时关闭
+        /// </summary>
+        public void ShowMsg(string str提示)
+        {
+            lb_Msg.Text = str提示;
+            timer1.Start();
+            ShowDialog();
+        }
+
+        private void timer1_Tick(object sender, EventArgs e)
+        {
+            timer1.Stop();
+            Close();
+        }
     }
 
 }

@@ -3,7 +3,9 @@
  * CreateFile returns and that WriteFile and CloseHandle take. Close passes that handle to
  * CloseHandle and returns its success flag.
  */
+using System.Configuration;
 using System.Runtime.InteropServices;
+using System.Text;
 namespace Common
 {
     public class LPTControl
@@ -38,6 +40,24 @@ namespace Common
         #endregion
 
         #region 方法
+        /// <summary>
+        /// 打开端口，端口名取自配置文件 appSettings 的 LPT端口，默认 LPT1
+        /// </summary>
+        public bool Open()
+        {
+            iHandle = CreateFile(ConfigurationManager.AppSettings["LPT端口"] ?? "LPT1", 0x40000000, 0, 0, 3, 0, 0);
+            return iHandle != -1;
+        }
+        /// <summary>
+        /// 向端口写入文字
+        /// </summary>
+        public bool Write(string str)
+        {
+            byte[] bytes = Encoding.Default.GetBytes(str);
+            int written = 0;
+            sEvent overlapped = new sEvent();
+            return WriteFile(iHandle, bytes, bytes.Length, ref written, ref overlapped);
+        }
         /// <summary>
         /// Returns false when CloseHandle fails, for example when iHandle was never opened.
         /// </summary>

@@ -62,6 +62,15 @@ namespace Common
 
         }
 
+        /// <summary>
+        /// 按列的说明显示列名，数字列只能输入数字
+        /// </summary>
+        void LoadCond()
+        {
+            lb_列名.Text = _columnMsg.列标题;
+            txt_条件值.is数字 = _columnMsg.is数字;
+        }
+
         #endregion
         #region right_resize
         #region event
@@ -79,6 +88,11 @@ namespace Common
             // Opens the list on the first press, so a single click shows the operators without a
             // second click on the arrow.
             cb_符号.DroppedDown = true;
+        }
+        private void btn_del_Click(object sender, EventArgs e)
+        {
+            Parent.Controls.Remove(this);
+            Dispose();
         }
         #endregion
         #endregion

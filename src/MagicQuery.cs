@@ -7,6 +7,7 @@
  * opens one of two context menus, depending on whether the click was on the header or on a row.
  */
 using System;
+using System.Globalization;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
@@ -76,6 +77,68 @@ namespace Common
         {
             return getSQL(true);
         }
+
+        /// <summary>
+        /// 条件连成的语句；is_Having 为真时只取聚合列（getHaving）的条件，否则只取其余的（getWhere）。
+        /// 没填值的条件不算；数字列的值不加引号。
+        /// </summary>
+        string getSQL(bool is_Having)
+        {
+            string sql = "";
+            foreach (Control c in Panel_Conds.Controls)
+            {
+                MagicCond cond = (MagicCond)c;
+                string 值 = cond.txt_条件值.Text.Trim();
+                if (cond.columnMsg.is_Having != is_Having || 值 == "") continue;
+                string 列名 = cond.columnMsg.列名, 文本 = 值.Replace("'", "''");
+                string 条件;
+                switch (cond.cb_符号.Text)
+                {
+                    case "包含": 条件 = 列名 + " like '%" + 文本 + "%'"; break;
+                    case "开头是": 条件 = 列名 + " like '" + 文本 + "%'"; break;
+                    case "不包含": 条件 = 列名 + " not like '%" + 文本 + "%'"; break;
+                    default:
+                        条件 = 列名 + " " + cond.cb_符号.Text + " " + (cond.columnMsg.is数字 ? decimal.Parse(值).ToString(CultureInfo.InvariantCulture) : "'" + 文本 + "'");
+                        break;
+                }
+                sql += (sql == "" ? "" : cond.is_OR ? " or " : " and ") + 条件;
+            }
+            return sql;
+        }
+
+        /// <summary>
+        /// 添加条件：在 frm_condition 中选列，加一行条件
+        /// </summary>
+        void m_addForm()
+        {
+            btn_添加条件.Click += btn_添加条件_Click;
+        }
+
+        void btn_添加条件_Click(object sender, EventArgs e)
+        {
+            frm_condition.加载列(_dgv_Using);
+            if (frm_condition.ShowDialog(this) != DialogResult.OK) return;
+            MagicCond cond = new MagicCond();
+            cond.columnMsg = frm_condition.选中列;
+            Panel_Conds.Controls.Add(cond);
+            show();
+        }
+
+        /// <summary>
+        /// 条件横向或纵向排列
+        /// </summary>
+        void show()
+        {
+            foreach (Control c in Panel_Conds.Controls)
+                c.Dock = current_is横向 ? DockStyle.Left : DockStyle.Top;
+        }
+
+        void OnNewQuery()
+        {
+            if (MagicQuery_NewQuery != null) MagicQuery_NewQuery();
+        }
+
+        Frm_添加条件 frm_condition;
         #endregion
 
 

@@ -87,5 +87,35 @@ namespace Common
             receive_redPoint();
         }
         #endregion
+
+        /// <summary>
+        /// 标题替换、内容替换、只显示的文字和图片，再填明细表
+        /// </summary>
+        void receive_redPoint()
+        {
+            if (parameterDataDictionary != null)
+                foreach (KeyValuePair<string, string> kv in parameterDataDictionary)
+                    _GridppReport.Parameters[kv.Key] = kv.Value;
+            if (sub_ReportDataDictionary != null)
+                foreach (KeyValuePair<string, string> kv in sub_ReportDataDictionary)
+                    if (_GridppReport.Controls.ContainsKey(kv.Key)) _GridppReport.Controls[kv.Key].Text = kv.Value;
+            foreach (ReportControl c in _GridppReport.Controls.Values)
+            {
+                string[] 只显示 = c.Kind == "Image" ? image_只显示 : text_只显示;
+                if (只显示 != null) c.Visible = Array.IndexOf(只显示, c.Name) >= 0;
+            }
+            if (DateSource == null) return;
+            if (DateSource.Is_将所有列清空后重新添加列) _GridppReport.Columns.Clear();
+            if (DateSource.AddColumnList != null)
+                foreach (string name in DateSource.AddColumnList)
+                    _GridppReport.Columns.Add(new ReportColumn { Name = name, Title = name });
+            foreach (ReportColumn col in _GridppReport.Columns)
+            {
+                if (DateSource.ColumnTexts != null && DateSource.ColumnTexts.ContainsKey(col.Name)) col.Title = DateSource.ColumnTexts[col.Name];
+                if (DateSource.ShowColumnList != null) col.Visible = Array.IndexOf(DateSource.ShowColumnList, col.Name) >= 0;
+                if (DateSource.HideColumnList != null && Array.IndexOf(DateSource.HideColumnList, col.Name) >= 0) col.Visible = false;
+            }
+            _GridppReport.Recordset = DateSource.DataSourceType == DataSourceType.Type_传入SQL语句 ? Frame.SqlHelper.GetDataTable(DateSource.ReportSQL) : DateSource.ReportDataTable;
+        }
     }
 }
