@@ -229,7 +229,7 @@ public class 条件查询
         Assert.Equal("数量 >= 5", mq.getWhere());
         Assert.Equal(2, mq.dgv_Using.Rows.Count);
         typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(窗口.控件<Label>(cond, "btn_del"), new object[] { EventArgs.Empty });
-        Assert.Equal(0, mq.Panel_Conds.Controls.Count);
+        Assert.Empty(mq.Panel_Conds.Controls);
     }
 
     [Fact]
