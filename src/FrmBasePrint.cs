@@ -107,6 +107,8 @@ namespace Common
             _Is_RepeatPrint = P_Is_RepeatPrint;
             _Is_ShowPrintDialog = P_Is_ShowPrintDialog;
             _printType = P_printType;
+
+            SetAll_双缓存();     //全部的子窗体都设置双缓存
         }
 
         private void btn打印设置_Click(object sender, EventArgs e)

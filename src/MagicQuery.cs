@@ -158,14 +158,16 @@ namespace Common
             if (e.Button != MouseButtons.Right) return;
             // In DataGridView a row index of -1 is the column header row, so header clicks get the
             // header menu and cell clicks get the cell menu.
+            // e.X and e.Y are relative to the clicked cell; its place in the grid turns them into grid coordinates.
+            System.Drawing.Rectangle rect = this.dgv_Using.GetCellDisplayRectangle(e.ColumnIndex, e.RowIndex, false);
             if (e.RowIndex == -1)
             {
-                contextMenuStrip_head.Show(this.dgv_Using, e.X, e.Y);
+                contextMenuStrip_head.Show(this.dgv_Using, rect.X + e.X, rect.Y + e.Y);
                 return;
             }
             else if (e.RowIndex >= 0)
             {
-                contextMenuStrip_Cell.Show(this.dgv_Using, e.X, e.Y);
+                contextMenuStrip_Cell.Show(this.dgv_Using, rect.X + e.X, rect.Y + e.Y);
             }
         }
         #endregion

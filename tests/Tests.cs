@@ -216,6 +216,11 @@ public class 条件查询
         string sql = "select 商品编码, 商品名称, 数量 from 采购入库明细";
         mq.dgv_Using.DataSource = SqlHelper.GetDataTable(sql);
         mq.MagicQuery查询事件 += () => mq.dgv_Using.DataSource = SqlHelper.GetDataTable(sql + " where " + mq.getWhere());
+        typeof(DataGridView).GetMethod("OnCellMouseDown", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(mq.dgv_Using, new object[] { new DataGridViewCellMouseEventArgs(1, 1, 5, 5, new MouseEventArgs(MouseButtons.Right, 1, 0, 0, 0)) });
+        ContextMenuStrip 菜单 = (ContextMenuStrip)typeof(MagicQuery).GetField("contextMenuStrip_Cell", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(mq);
+        System.Drawing.Rectangle 格 = mq.dgv_Using.GetCellDisplayRectangle(1, 1, false);
+        Assert.Equal(mq.dgv_Using.PointToScreen(new System.Drawing.Point(格.X + 5, 格.Y + 5)), 菜单.Location);
+        菜单.Close();
         窗口.弹出后<Frm_添加条件>(d =>
         {
             窗口.控件<ListBox>(d, "lst_列").SelectedIndex = 2;
