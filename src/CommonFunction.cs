@@ -1,6 +1,6 @@
 /*
  * Collects static helpers for window animation, message display and grid formatting. The static
- * constructor runs old_acctor_mc once, before the first use of any member. MessageBox forwards
+ * constructor runs Init_静态字段 once, before the first use of any member. MessageBox forwards
  * text to a shared FrmD_CommonDialog instance, and the short SetDgvCell overload forwards to the
  * four-argument version.
  */
@@ -15,7 +15,7 @@ namespace Common
     {
         static CommonFunction()
         {
-            old_acctor_mc();
+            Init_静态字段();
         }
 
         #region AnimateWindow
@@ -52,7 +52,7 @@ namespace Common
         /// 格式化数据表
         /// </summary>
         /// <param name="dgv">要格式化的表</param>
-        /// <param name="FrozenColumn">策结列数</param>
+        /// <param name="FrozenColumn">冻结列数</param>
         /// <param name="is改变大小">是否冻结后自动改变大小</param>
         public static void SetDgvCell(DataGridView dgv, int FrozenColumn, bool is改变大小)
         {
@@ -65,7 +65,7 @@ namespace Common
         /// 格式化数据表
         /// </summary>
         /// <param name="dgv">要格式化的表</param>
-        /// <param name="FrozenColumn">策结列数</param>
+        /// <param name="FrozenColumn">冻结列数</param>
         /// <param name="is改变大小">是否冻结后自动改变大小（列宽不超过 _int_最大取值）</param>
         /// <param name="is显示行号">是否在行头显示行号</param>
         public static void SetDgvCell(DataGridView dgv, int FrozenColumn, bool is改变大小, bool is显示行号)
@@ -90,14 +90,14 @@ namespace Common
 
         #endregion
 
-        #region old_acctor
+        #region Init_静态字段
         static int _int_最大取值;
         static string _str_CellName;
         static int _ColumnDrawing_Width;
 
         static Font _font;
 
-        static void old_acctor_mc()
+        static void Init_静态字段()
         {
             FrmD_Msg = new FrmD_CommonDialog();
             _int_最大取值 = 300;
