@@ -76,7 +76,7 @@ namespace Common
                 _GridppReport = new GridppReport();
                 _GridppReport.LoadFromFile(_ReportPath);
             }
-            catch (Exception ex)
+            catch (Exception)
             {
                 // At this point _GridppReport holds a new report into which nothing was loaded,
                 // and Fill_报表数据 is skipped.
