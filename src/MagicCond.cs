@@ -46,7 +46,7 @@ namespace Common
                 // Stored before LoadCond runs, so LoadCond reads the new column description and
                 // not the previous one.
                 _columnMsg = value;
-                LoadCond(); ;
+                LoadCond();
             }
         }
         /// <summary>
