@@ -27,9 +27,9 @@ static class 窗口
 
     public static T 控件<T>(Control c, string name) where T : Control { return (T)c.Controls.Find(name, true)[0]; }
 
-    public static void 点格(DataGridView dgv, string 方法, int col, int row)
+    public static void 点格(DataGridView dgv, string 方法, EventArgs e)
     {
-        typeof(DataGridView).GetMethod(方法, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(dgv, new object[] { new DataGridViewCellEventArgs(col, row) });
+        typeof(DataGridView).GetMethod(方法, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(dgv, new object[] { e });
     }
 
     public static Form 放进窗口(Control c)
@@ -79,8 +79,8 @@ public class 窗体
         int 次数 = 0;
         ct.SelectColor += () => 次数++;
         DataGridView dgv = 窗口.控件<DataGridView>(ct, "dgv_颜色");
-        窗口.点格(dgv, "OnCellClick", 3, 1);
-        窗口.点格(dgv, "OnCellClick", 3, 2);
+        窗口.点格(dgv, "OnCellClick", new DataGridViewCellEventArgs(3, 1));
+        窗口.点格(dgv, "OnCellClick", new DataGridViewCellEventArgs(3, 2));
         Assert.Equal("04", ct.Color_编码);
         Assert.Equal("白色", ct.Color_颜色);
         Assert.Equal(1, 次数);
@@ -96,7 +96,7 @@ public class 窗体
         DataGridView dgv = 窗口.控件<DataGridView>(frm, "dataGridView1");
         Assert.Equal(2, dgv.Rows.Count);
         dgv.CurrentCell = dgv.Rows[1].Cells[0];
-        窗口.点格(dgv, "OnCellDoubleClick", 0, 1);
+        窗口.点格(dgv, "OnCellDoubleClick", new DataGridViewCellEventArgs(0, 1));
         Assert.Equal("05", frm.Color_编码);
         Assert.Equal("深蓝", frm.Color_颜色);
         Assert.Equal(DialogResult.OK, frm.DialogResult);
@@ -216,7 +216,7 @@ public class 条件查询
         string sql = "select 商品编码, 商品名称, 数量 from 采购入库明细";
         mq.dgv_Using.DataSource = SqlHelper.GetDataTable(sql);
         mq.MagicQuery查询事件 += () => mq.dgv_Using.DataSource = SqlHelper.GetDataTable(sql + " where " + mq.getWhere());
-        typeof(DataGridView).GetMethod("OnCellMouseDown", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(mq.dgv_Using, new object[] { new DataGridViewCellMouseEventArgs(1, 1, 5, 5, new MouseEventArgs(MouseButtons.Right, 1, 0, 0, 0)) });
+        窗口.点格(mq.dgv_Using, "OnCellMouseDown", new DataGridViewCellMouseEventArgs(1, 1, 5, 5, new MouseEventArgs(MouseButtons.Right, 1, 0, 0, 0)));
         ContextMenuStrip 菜单 = (ContextMenuStrip)typeof(MagicQuery).GetField("contextMenuStrip_Cell", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(mq);
         System.Drawing.Rectangle 格 = mq.dgv_Using.GetCellDisplayRectangle(1, 1, false);
         Assert.Equal(mq.dgv_Using.PointToScreen(new System.Drawing.Point(格.X + 5, 格.Y + 5)), 菜单.Location);
